@@ -1,0 +1,16 @@
+using UnityEngine;
+
+
+public partial class DisableButton : MonoBehaviour
+{
+    public void DisableButton2sec()
+    {
+        Invoke("DisableThisButton", 2f);
+    }
+
+    void DisableThisButton()
+    {
+        gameObject.SetActive(false);
+        ButtonSequence.SetActive(false);
+    }
+}
