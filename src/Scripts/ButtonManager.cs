@@ -1,8 +1,12 @@
 using UnityEngine;
+using UnityEngine.UI;
 
 
 public partial class ButtonManager : MonoBehaviour
 {
+    public Text text1, text2;
+    public GameObject Sequence;
+
 void Start()
 {
     Invoke("Question1", 21f);

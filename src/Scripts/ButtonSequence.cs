@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class ButtonSequence : MonoBehaviour
 {
+    public GameObject button1, button2;
+
     public void StartSequence()
     {
         Invoke("EnableButton1", 0f);

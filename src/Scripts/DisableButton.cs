@@ -3,6 +3,8 @@ using UnityEngine;
 
 public partial class DisableButton : MonoBehaviour
 {
+    public GameObject ButtonSequence;
+
     public void DisableButton2sec()
     {
         Invoke("DisableThisButton", 2f);

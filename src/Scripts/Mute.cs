@@ -3,6 +3,8 @@ using UnityEngine.Video;
 
     public partial class Mute : MonoBehaviour
     {
+        public VideoPlayer video;
+
         public void mute()
         {
             video.gameObject.GetComponent<VideoPlayer> ().SetDirectAudioMute(0, true);
