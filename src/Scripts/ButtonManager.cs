@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 
 
-public partial class ButtonManager : MonoBehaviour
+public class ButtonManager : MonoBehaviour
 {
     public Text text1, text2;
     public GameObject Sequence;

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class ButtonSequence : MonoBehaviour
+public class ButtonSequence : MonoBehaviour
 {
     public GameObject button1, button2;
 

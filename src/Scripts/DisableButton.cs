@@ -1,7 +1,7 @@
 using UnityEngine;
 
 
-public partial class DisableButton : MonoBehaviour
+public class DisableButton : MonoBehaviour
 {
     public GameObject ButtonSequence;
 

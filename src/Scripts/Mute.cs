@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.Video;
 
-    public partial class Mute : MonoBehaviour
+    public class Mute : MonoBehaviour
     {
         public VideoPlayer video;
 
